@@ -8,5 +8,9 @@ namespace Dortetia.Design.Central.SplashUndCo
     /// </summary>
     public partial class DefaultSplash : Splash
     {
+        public DefaultSplash()
+        {
+            InitializeComponent();
+        }
     }
 }

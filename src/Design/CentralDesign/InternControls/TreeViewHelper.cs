@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 using ScrollBar = System.Windows.Controls.Primitives.ScrollBar;
 
 
@@ -16,5 +17,26 @@ namespace Dortetia.Design.CentralDesign.InternControls
 
         private static readonly RoutedEvent s_PreviewMouseRightButtonDownEvent;
         #endregion
+
+        static TreeViewHelper()
+        {
+            s_IsMouseDirectlyOverItemPropertyKey = DependencyProperty.RegisterAttachedReadOnly("IsMouseDirectlyOverItem", typeof(bool), typeof(TreeViewHelper), new FrameworkPropertyMetadata(false, null, (d, value) => d == s_MouseItem));
+            IsMouseDirectlyOverItemProperty = s_IsMouseDirectlyOverItemPropertyKey.DependencyProperty;
+            EventManager.RegisterClassHandler(typeof(TreeViewItem), UIElement.MouseEnterEvent, new MouseEventHandler(OnMouseEnterOrLeave), true);
+            EventManager.RegisterClassHandler(typeof(TreeViewItem), UIElement.MouseLeaveEvent, new MouseEventHandler(OnMouseEnterOrLeave), true);
+        }
+
+        public static bool GetIsMouseDirectlyOverItem(DependencyObject element)
+        {
+            return (bool)element.GetValue(IsMouseDirectlyOverItemProperty);
+        }
+
+        private static void OnMouseEnterOrLeave(object sender, MouseEventArgs e)
+        {
+            TreeViewItem oldItem = s_MouseItem;
+            s_MouseItem = Mouse.DirectlyOver is DependencyObject element ? ItemsControl.ContainerFromElement(null, element) as TreeViewItem : null;
+            oldItem?.InvalidateProperty(IsMouseDirectlyOverItemProperty);
+            s_MouseItem?.InvalidateProperty(IsMouseDirectlyOverItemProperty);
+        }
     }
 }

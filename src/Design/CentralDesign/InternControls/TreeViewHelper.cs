@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using ScrollBar = System.Windows.Controls.Primitives.ScrollBar;
 
 
 namespace Dortetia.Design.CentralDesign.InternControls
